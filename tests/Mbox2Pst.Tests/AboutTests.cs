@@ -42,7 +42,7 @@ namespace Mbox2Pst.Tests
             foreach (string name in new[] { "150", "267", "603" })
             {
                 string script = Path.Combine(folder, name);
-                File.WriteAllText(script, "#!/bin/sh\necho $(basename \"$0\") > ran\n");
+                File.WriteAllText(script, "#!/bin/sh\necho $(basename \"$0\") > ran.tmp && mv ran.tmp ran\n");
                 Process.Start("chmod", "+x " + script).WaitForExit();
             }
             string saved = Environment.CurrentDirectory;
