@@ -18,9 +18,9 @@ namespace Support
             // through OnAssemblyResolve.
             AppDomain.CurrentDomain.ResourceResolve += new ResolveEventHandler(OnResourceResolve);
             AppDomain.CurrentDomain.AssemblyResolve += new ResolveEventHandler(OnAssemblyResolve);
-            System.Reflection.Assembly a = System.Reflection.Assembly.GetExecutingAssembly();
-            string b = GetResourceName(a);
-            embeddedAssembly = System.Reflection.Assembly.Load(b);
+            System.Reflection.Assembly assembly = System.Reflection.Assembly.GetExecutingAssembly();
+            string resourceName = GetResourceName(assembly);
+            embeddedAssembly = System.Reflection.Assembly.Load(resourceName);
         }
 
         public EmbeddedAssemblyLoader()
@@ -33,13 +33,13 @@ namespace Support
 
         private static System.Reflection.Assembly OnAssemblyResolve(object sender, ResolveEventArgs args)
         {
-            System.Reflection.Assembly a = System.Reflection.Assembly.GetExecutingAssembly();
-            string b = GetResourceName(a);
+            System.Reflection.Assembly assembly = System.Reflection.Assembly.GetExecutingAssembly();
+            string resourceName = GetResourceName(assembly);
             // Prefix match, since the requested display name adds version and culture after the
             // simple name.
-            if (args.Name.StartsWith(b))
+            if (args.Name.StartsWith(resourceName))
             {
-                System.IO.Stream stream = a.GetManifestResourceStream(b);
+                System.IO.Stream stream = assembly.GetManifestResourceStream(resourceName);
                 byte[] data = Decompressor.c6d0afbc87771dbffb07827704cdb63c4(97L, stream);
                 return System.Reflection.Assembly.Load(data);
             }
