@@ -43,7 +43,7 @@ namespace Mbox2Pst
 
         private void lblProductWebsite_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Process p  = System.Diagnostics.Process.Start(new ProcessStartInfo(Resources.ca1dbe08f09e23e260536f4d1a7676aa9(267)));
+            System.Diagnostics.Process.Start(new ProcessStartInfo(Resources.ca1dbe08f09e23e260536f4d1a7676aa9(267)));
         }
 
         private void LinkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -69,7 +69,7 @@ namespace Mbox2Pst
         /// </summary>
         private void lnkProductWebsite_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Process p  = System.Diagnostics.Process.Start(new ProcessStartInfo(Resources.ca1dbe08f09e23e260536f4d1a7676aa9(267)));
+            System.Diagnostics.Process.Start(new ProcessStartInfo(Resources.ca1dbe08f09e23e260536f4d1a7676aa9(267)));
         }
 
         private void LinkLabel1_LinkClicked_1(object sender, LinkLabelLinkClickedEventArgs e)
@@ -85,7 +85,7 @@ namespace Mbox2Pst
         {
             // ProcessStartInfo keeps UseShellExecute true on .NET Framework, so the shell opens
             // the string with its default handler.
-            Process p  = System.Diagnostics.Process.Start(new ProcessStartInfo(Resources.ca1dbe08f09e23e260536f4d1a7676aa9(603)));
+            System.Diagnostics.Process.Start(new ProcessStartInfo(Resources.ca1dbe08f09e23e260536f4d1a7676aa9(603)));
         }
     }
 }
